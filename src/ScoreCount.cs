@@ -11,6 +11,6 @@ public class ScoreCount : MonoBehaviour
 	
 	public virtual void OnGUI()
 	{
-		GUI.Label(new Rect((float)360, (float)80, (float)400, (float)400), ("<b><size=80>Score: " + gscore) + "</size></b>");
+		GUI.Label(new Rect(360, 80, 400, 400), "<b><size=80>Score: " + gscore + "</size></b>");
 	}
 }
